@@ -21,12 +21,12 @@ namespace ixleNex
                 IniSection objSect = null;
                 foreach (String strLine in File.ReadAllLines(sPath, Encoding.UTF8))
                 {
-                    String strTemp = strLine.Trim();
+                    String strTemp = strLine.TrimStart();
                     if ((strTemp.Length == 0) || strTemp.StartsWith(sComment, StringComparison.Ordinal))
                     {
                         continue;
                     }
-                    if (strTemp.StartsWith("[") && strTemp.EndsWith("]"))
+                    if (strTemp.StartsWith("[") && strTemp.TrimEnd().EndsWith("]"))
                     {
                         objSect = new IniSection();
                         lstSections.Add(objSect);
@@ -42,7 +42,7 @@ namespace ixleNex
                         objSect = new IniSection();
                         lstSections.Add(objSect);
                     }
-                    objSect.Values[strTemp.Substring(0, iPos).Trim()] = strTemp.Substring(iPos + 1).Trim();
+                    objSect.Values[strTemp.Substring(0, iPos).Trim()] = strTemp.Substring(iPos + 1);
                 }
             }
         }

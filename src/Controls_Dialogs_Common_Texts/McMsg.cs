@@ -949,7 +949,7 @@ namespace ixleNex
                         {
                             foreach (System.Collections.Generic.KeyValuePair<String, String> idwItem in idwSect.Values)
                             {
-                                switch (idwItem.Key.ToUpper())
+                                switch (idwItem.Key.ToUpperInvariant())
                                 {
                                     case "MSG_ERROR":
                                         MSG_ERROR = idwItem.Value;

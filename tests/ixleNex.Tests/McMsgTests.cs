@@ -3,6 +3,7 @@ namespace ixleNex.Tests
 
     using System;
     using System.Collections.Generic;
+    using System.Globalization;
     using System.IO;
     using System.Reflection;
     using System.Text;
@@ -72,6 +73,7 @@ namespace ixleNex.Tests
         public void SetLang_FullPath_OverridesNamedTextsOnly()
         {
             String sPath = Path.GetTempFileName();
+            CultureInfo objCulture = CultureInfo.CurrentCulture;
             try
             {
                 File.WriteAllText(sPath,
@@ -79,24 +81,28 @@ namespace ixleNex.Tests
                     "; MSG_WARNING=Kommentar\n" +
                     "[Messages]\n" +
                     "msg_error=Fehler\n" +
+                    "lbl_tofile= nach Datei \n" +
                     "NOT_A_TEXT=Nichts\n" +
                     "no equals sign\n" +
                     "\n" +
                     "[Buttons]\n" +
-                    "BTN_CLOSE = Schließen\n" +
+                    "BTN_CLOSE =Schließen\n" +
                     "BTN_OK=a=b\n" +
                     "BTN_OK=x=y\n", Encoding.UTF8);
 
+                CultureInfo.CurrentCulture = new CultureInfo("tr-TR");
                 McMsg.SetLang(sPath);
 
                 Assert.Equal("FRAGE", McMsg.MSG_QUESTION);
                 Assert.Equal("Fehler", McMsg.MSG_ERROR);
                 Assert.Equal("Schließen", McMsg.BTN_CLOSE);
                 Assert.Equal("x=y", McMsg.BTN_OK);
-                AssertUnchangedBut("MSG_QUESTION", "MSG_ERROR", "BTN_CLOSE", "BTN_OK");
+                Assert.Equal(" nach Datei ", McMsg.LBL_TOFILE);
+                AssertUnchangedBut("MSG_QUESTION", "MSG_ERROR", "BTN_CLOSE", "BTN_OK", "LBL_TOFILE");
             }
             finally
             {
+                CultureInfo.CurrentCulture = objCulture;
                 File.Delete(sPath);
             }
         }
