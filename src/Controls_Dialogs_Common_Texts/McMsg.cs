@@ -3620,16 +3620,16 @@ namespace ixleNex
         /// </summary>
         public static String GetDisplay(String sPath)
         {
-            String strVer = null;
+            String strName = null;
             try
             {
                 if (File.Exists(sPath))
                 {
-                    strVer = Path.GetFileName(sPath);
+                    strName = Path.GetFileName(sPath);
                 }
             }
             catch (System.Exception ex) { ixleNex.ExMsgBox.Show(ex); }
-            return strVer;
+            return strName;
         }
 
         /// <summary>
